@@ -6,7 +6,7 @@ namespace UnityEngine;
 
 public class GameObject
 {
-    string name;
+    private string name;
 
     public GameObject(string name) {
         this.name = name;
